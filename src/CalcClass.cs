@@ -27,19 +27,19 @@ namespace CalcClass
         {
             // TryParse returns false for null, empty, decimal or out-of-range text, so such input
             // reports failure with c set to 0.
-            if (!Int32.TryParse(a, out Int32 au))
+            if (!Int32.TryParse(a, out Int32 aValue))
             {
                 c = 0;
                 return false;
             }
-            if (!Int32.TryParse(b, out Int32 bu))
+            if (!Int32.TryParse(b, out Int32 bValue))
             {
                 c = 0;
                 return false;
             }
             // Unchecked addition: a sum beyond Int32 range wraps instead of failing, e.g.
             // 2147483647 + 1 gives -2147483648 while still returning true.
-            c = au + bu;
+            c = aValue + bValue;
             return true;
         }
 
